@@ -45,6 +45,13 @@ namespace Evtelio.RapInst
                 return 0;
             }
 
+            if (args.Count() >= 1
+                && args[0].ToLower() == "-Uninstall".ToLower())
+            {
+                new RapInst(true).DoUninstall();
+                return 0;
+            }
+
             // Check env var URLs
             if (File.ReadAllBytes(Process.GetCurrentProcess().MainModule.FileName)[78] == (byte)'C')
             {

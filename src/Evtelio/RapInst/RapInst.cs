@@ -378,7 +378,8 @@ namespace Evtelio.RapInst
 					Log("vcredist: install failed: " + errStr);
 					UpdateStatus(stage, Status.Error);
 				}
-				UpdateStatus(stage, Status.Done);
+				else
+					UpdateStatus(stage, Status.Done);
 
 				// JRE
 				stage = Component.Jre;
@@ -1048,7 +1049,7 @@ namespace Evtelio.RapInst
 
 		string ErrStr(string component, string reason, string details)
 		{
-			string errStr = "Fatal: " + component + reason;
+			string errStr = "Fatal: " + component + ": " + reason;
 			if (string.IsNullOrEmpty(details) == false)
 				errStr += ": " + details;
 			Log(errStr);

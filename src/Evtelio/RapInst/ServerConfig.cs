@@ -3,6 +3,7 @@ using System;
 using Microsoft.Win32;
 
 using RapInst;
+using EvtelioOnlineSvc = RapInst.EvtelioOnlineSvc;
 
 namespace Evtelio.RapInst
 {
@@ -151,8 +152,8 @@ namespace Evtelio.RapInst
         }
 
         /// <summary>
-        /// Writes the machine description only; the userName argument and the password are not
-        /// stored, so credentials come from elsewhere or the environment.
+        /// Writes the machine description and the user name; the password is not stored, so it
+        /// comes from elsewhere or the environment.
         /// </summary>
         public static bool Save(EvtelioOnlineSvc.RdpMachineInfo rdpMachine, string userName)
         {
@@ -165,6 +166,7 @@ namespace Evtelio.RapInst
                 {
                     // Null host names are stored as empty strings because a null value cannot be
                     // written to the registry.
+                    key.SetValue("UserName", userName ?? "");
                     key.SetValue("ExternalHostName", rdpMachine.ExternalHostName ?? "");
                     key.SetValue("ExternalHttpPort", rdpMachine.ExternalHttpPort);
                     key.SetValue("ExternalHttpsPort", rdpMachine.ExternalHttpsPort);
