@@ -24,6 +24,23 @@ namespace Evtelio.RapInst.Tests
         }
 
         [Fact]
+        public void AFailedUnattendedInstallExitsWithTheErrorInTheRegistry()
+        {
+            var home = TestEnv.NewDir();
+            var env = new Dictionary<string, string>
+            {
+                { "EVTELIO_FILES", "http://127.0.0.1:" + TestEnv.FreePort() }, { "SystemDrive", home },
+                { "EVTELIO_CLIENTID", Guid.NewGuid().ToString() }, { "EVTELIO_CLIENTSECRET", "secret" }, { "EVTELIO_SERVEROWNER", "owner@example.org" },
+            };
+            string output;
+            Assert.True(TestEnv.Run(home, "", env, null, out output) == 1, output);
+            var values = TestEnv.Values(home);
+            Assert.StartsWith("RemoteAppPilot: rap-bin: ", values["Err"]);
+            Assert.Equal("1", values["InstallStatus"]);
+            Assert.False(values.ContainsKey("NextStep"));
+        }
+
+        [Fact]
         public void MainWinHasARowPerComponentThatWorkerThreadsUpdate()
         {
             using (var win = new MainWin())
