@@ -45,6 +45,7 @@ namespace Evtelio.RapInst
                 return 0;
             }
 
+            // Uninstalls the RapStartSvc service instead of installing.
             if (args.Count() >= 1
                 && args[0].ToLower() == "-Uninstall".ToLower())
             {

@@ -164,9 +164,9 @@ namespace Evtelio.RapInst
                     return false;
                 try
                 {
+                    key.SetValue("UserName", userName ?? "");
                     // Null host names are stored as empty strings because a null value cannot be
                     // written to the registry.
-                    key.SetValue("UserName", userName ?? "");
                     key.SetValue("ExternalHostName", rdpMachine.ExternalHostName ?? "");
                     key.SetValue("ExternalHttpPort", rdpMachine.ExternalHttpPort);
                     key.SetValue("ExternalHttpsPort", rdpMachine.ExternalHttpsPort);
