@@ -96,6 +96,19 @@ namespace Evtelio.RapInst.Tests
         }
 
         [Fact]
+        public void AStepThatThrowsFailsTheInstall()
+        {
+            Payload("rap-bin", "RemoteAppPilot.exe", "remote app pilot");
+            Payload("evtelio-bin", "Evtelio.exe", "evtelio");
+            ZipPayload("rapstartsvc-bin", "rapstartsvc-bin.zip", "RapStartSvc.exe", "service");
+            // With the service's file where the install looks for it, installing the service
+            // throws here: Mono has no service installer.
+            File.WriteAllText(@"C:\RapStartSvc\RapStartSvc.exe", "service");
+            using (var host = new FilesHost(seed))
+                Assert.StartsWith("DoInstall: ", Install(host, RapInst.Component.Guacd, RapInst.Component.DotNetCore));
+        }
+
+        [Fact]
         public void AMissingContainerStopsTheInstall()
         {
             Directory.CreateDirectory(seed);

@@ -49,7 +49,7 @@ namespace Evtelio.RapInst
 		public string DoInstall(Guid? existingMachineId, bool captureMachine)
 		{
 			string errStr;
-			if (Utils.ProcessIsRunning("w3wp"))
+			while (Utils.ProcessIsRunning("w3wp"))
 			{
 				if (RapInst.Warn(interactive, "IIS is installed on this machine and must be disabled.", "Warning", MessageBoxButtons.RetryCancel, DialogResult.Cancel) == DialogResult.Cancel)
 				{
@@ -92,25 +92,25 @@ namespace Evtelio.RapInst
 					}
 					else
 					{
-						errStr = Utils.UpdateFilesFromWebDir(EvtelioAzureCommon.FilesBaseUrl("/guacserver-bin"), LocalSettings.BinCacheDir());
-						if (string.IsNullOrEmpty(errStr))
+						var guacdErrStr = Utils.UpdateFilesFromWebDir(EvtelioAzureCommon.FilesBaseUrl("/guacserver-bin"), LocalSettings.BinCacheDir());
+						if (string.IsNullOrEmpty(guacdErrStr))
 						{
 							DirPermissions.CreateSecureDirectory(LocalSettings.GuacdDir());
-							errStr = ExtractZip(Utils.PathCombine(LocalSettings.BinCacheDir(), "guacserver-bin.zip"), LocalSettings.GuacdDir());
-							if (string.IsNullOrEmpty(errStr))
+							guacdErrStr = ExtractZip(Utils.PathCombine(LocalSettings.BinCacheDir(), "guacserver-bin.zip"), LocalSettings.GuacdDir());
+							if (string.IsNullOrEmpty(guacdErrStr))
 							{
 								UpdateStatus(Component.Guacd, Status.Done);
 							}
 							else
 							{
 								UpdateStatus(Component.Guacd, Status.Error);
-								Log("guacd:" + errStr);
+								Log("guacd:" + guacdErrStr);
 							}
 						}
 						else
 						{
 							UpdateStatus(Component.Guacd, Status.Error);
-							Log("guacd: " + errStr);
+							Log("guacd: " + guacdErrStr);
 							return;
 						}
 					}
@@ -276,7 +276,7 @@ namespace Evtelio.RapInst
 				}
 				catch (Win32Exception e)
 				{
-					Log("RapStartSvc: Exception: " + e.GetType().Name + ", " + e.InnerException.GetType().Name);
+					Log("RapStartSvc: Exception: " + e.GetType().Name + ", " + e.InnerException?.GetType().Name);
 				}
 				catch (InvalidOperationException e)
 				{
@@ -345,16 +345,17 @@ namespace Evtelio.RapInst
 				{
 					UpdateStatus(Component.UsersPool, Status.Installing);
 					Log("CreateUsers");
-					errStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateAdminUser", 0);
+					var adminErrStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateAdminUser", 0);
+					string usersErrStr;
 					if(captureMachine)
 					{
-						errStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateCaptureUser", 0);
+						usersErrStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateCaptureUser", 0);
 					}
 					else
 					{
-						errStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateUsers", 0);
+						usersErrStr = Exec(LocalSettings.RemoteAppPilotDir("RemoteAppPilot.exe"), "-CreateUsers", 0);
 					}
-					if (string.IsNullOrEmpty(errStr))
+					if (string.IsNullOrEmpty(adminErrStr) && string.IsNullOrEmpty(usersErrStr))
 					{
 						UpdateStatus(Component.UsersPool, Status.Done);
 					}
@@ -398,18 +399,18 @@ namespace Evtelio.RapInst
 				errStr = DownloadIfMissing(stage, "apache-tomcat-x64.exe");
 				if (!string.IsNullOrEmpty(errStr))
 					return "tomcat: " + errStr;
-				errStr = InstallTomcat(Utils.MyPath("apache-tomcat-x64.exe"));
-				Log("Tomcat: done, errStr=" + errStr);
+				var tomcatErrStr = InstallTomcat(Utils.MyPath("apache-tomcat-x64.exe"));
+				Log("Tomcat: done, errStr=" + tomcatErrStr);
 
 				// Chrome
 				Log("Chrome: starting");
 				errStr = DownloadIfMissing(stage, "googlechromestandaloneenterprise64.msi");
 				if (!string.IsNullOrEmpty(errStr))
 					return "chrome: " + errStr;
-				InstallChrome(Utils.MyPath("googlechromestandaloneenterprise64.msi"));
-				if (!string.IsNullOrEmpty(errStr))
+				var chromeErrStr = InstallChrome(Utils.MyPath("googlechromestandaloneenterprise64.msi"));
+				if (!string.IsNullOrEmpty(tomcatErrStr) || !string.IsNullOrEmpty(chromeErrStr))
 				{
-					MessageBox.Show("tomcat: " + errStr);
+					RapInst.Warn(interactive, "tomcat: " + tomcatErrStr + " chrome: " + chromeErrStr);
 					UpdateStatus(stage, Status.Error);
 				}
 				else
@@ -439,7 +440,7 @@ namespace Evtelio.RapInst
 				else
 				{
 					Log("guacamole-bin: " + errStr);
-					UpdateStatus(Component.Guacd, Status.Error);
+					UpdateStatus(stage, Status.Error);
 				}
 
 				cfg = "<user-mapping>\n" +
@@ -457,7 +458,8 @@ namespace Evtelio.RapInst
 					Log("Setting path to: PATH=" + newPath + ";" + curPath);
 					Environment.SetEnvironmentVariable("PATH", newPath + ";" + curPath, EnvironmentVariableTarget.Machine);
 				}
-				UpdateStatus(stage, Status.Done);
+				if (string.IsNullOrEmpty(errStr))
+					UpdateStatus(stage, Status.Done);
 				#endregion
 
 				if (captureMachine == false)
@@ -511,6 +513,7 @@ namespace Evtelio.RapInst
 			catch (Exception e)
 			{
 				Log("DoInstall: Exception: " + e.Message + "\n" + e.ToString());
+				return "DoInstall: " + e.Message;
 			}
 
 			Log("DoInstall: out");
@@ -643,6 +646,7 @@ namespace Evtelio.RapInst
 					regSubKey.SetValue("JavaHome", installPath);
 					regSubKey.SetValue("RuntimeLib", Utils.PathCombine(installPath, @"bin\server\jvm.dll"));
 					regSubKey.Close();
+					regKey.Close();
 				}
 				catch(Exception e)
 				{
@@ -879,6 +883,7 @@ namespace Evtelio.RapInst
 					exited = p.WaitForExit(1000);
 				} while (!exited);
 				var exitCode = p.ExitCode;
+				p.Close();
                 for (int i = 0; i < expectedExitCodes.Count(); i++)
                 {
                     if (expectedExitCodes[i] == exitCode)
