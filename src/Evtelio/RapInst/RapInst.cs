@@ -139,8 +139,8 @@ namespace Evtelio.RapInst
 						regKey = Registry.LocalMachine.OpenSubKey(@"Software\Policies\Microsoft\Windows NT\Terminal Services", true);
 						if (regKey == null)
 							throw new Exception("RDS parameters: cannot open Terminal Services key");
-						regKey.SetValue("MaxDisconnectionTime", (int)(1000 * 60 * 2));
-						regKey.SetValue("fSingleSessionPerUser", (int)1);
+						regKey.SetValue("MaxDisconnectionTime", 1000 * 60 * 2);
+						regKey.SetValue("fSingleSessionPerUser", 1);
 						regKey.Close();
 
 						Log("rdsConfig: RDS licensing parameters");
@@ -897,9 +897,7 @@ namespace Evtelio.RapInst
 
 		private string Exec(string exe, string args, int expectedExitCode)
 		{
-			int[] arr = new int[1];
-			arr[0] = expectedExitCode;
-			return Exec(exe, args, arr);
+			return Exec(exe, args, new int[] { expectedExitCode });
 		}
 
 		private bool DisablePersonalizedSettings()
@@ -1045,9 +1043,9 @@ namespace Evtelio.RapInst
 			runspace.Close();
 
 			StringBuilder stringBuilder = new StringBuilder();
-			foreach (PSObject pSObject in scriptResult)
+			foreach (PSObject psObject in scriptResult)
 			{
-				stringBuilder.AppendLine(pSObject.ToString());
+				stringBuilder.AppendLine(psObject.ToString());
 			}
 			return stringBuilder.ToString();
 		}
