@@ -903,31 +903,31 @@ namespace Evtelio.RapInst
 		private bool DisablePersonalizedSettings()
 		{
 			Log("DisablePersonalizedSettings: in");
-			var regKey1 = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Active Setup\Installed Components", false);
-			if (regKey1 == null)
+			var componentsKey = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Active Setup\Installed Components", false);
+			if (componentsKey == null)
 			{
 				Log("DisablePersonalizedSettings: out (err)");
 				return false;
 			}
 
-			foreach (var subkeyName in regKey1.GetSubKeyNames())
+			foreach (var subkeyName in componentsKey.GetSubKeyNames())
 			{
                 try
                 {
-					var regKey2 = regKey1.OpenSubKey(subkeyName, true);
-					if (regKey2==null) continue;
-					var val = regKey2.GetValue("StubPath", null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+					var componentKey = componentsKey.OpenSubKey(subkeyName, true);
+					if (componentKey==null) continue;
+					var val = componentKey.GetValue("StubPath", null, RegistryValueOptions.DoNotExpandEnvironmentNames);
 					if (val != null)
 					{
-						regKey2.SetValue("StubPath.disabled", val);
-						regKey2.DeleteValue("StubPath");
+						componentKey.SetValue("StubPath.disabled", val);
+						componentKey.DeleteValue("StubPath");
 					}
-					regKey2.Close();
+					componentKey.Close();
 				}
 				catch { }		//A few subkeys will fail, normal.
             }
 
-			regKey1.Close();
+			componentsKey.Close();
 			Log("DisablePersonalizedSettings: out");
 			return true;
 		}
